@@ -5,6 +5,9 @@ namespace Zipangu
 {
     public class ThingDef_Plant_Extend : ThingDef
     {
+        public float MaxLeaflessTemperature;
+        public float MinLeaflessTemperature;
+
         /// <summary>
         /// Defaults give a leafless range of -10 to -2.
         /// </summary>
