@@ -12,6 +12,8 @@ public class Tests
         var plant = new Plant_Extend { def = new ThingDef_Plant_Extend { MinLeaflessTemperature = -20f }, id = 1234 };
         Assert.True(plant.LeaflessAt(-7.7f));
         Assert.False(plant.LeaflessAt(-7.6f));
+        plant.id = -1234;
+        Assert.True(plant.LeaflessAt(-20f));
     }
 
     [Fact]
