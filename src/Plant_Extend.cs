@@ -33,8 +33,7 @@ namespace Zipangu
                     int seed = Gen.HashOffset(this);
                     // Example with defaults: diff is 8 and seed 1234 give 12.34 % 8 = 4.34, then
                     // 4.34 - 8 - 2 = -5.66.
-                    float temperature = System.Math.Abs(seed * 0.01f) % diff - diff + t.MaxLeaflessTemperature;
-                    return temperature;
+                    return System.Math.Abs(seed * 0.01f) % diff - diff + t.MaxLeaflessTemperature;
                 }
                 else
                     return base.LeaflessTemperatureThresh;
